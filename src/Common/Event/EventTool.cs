@@ -1,0 +1,8 @@
+using SolvoRio.Common.Event;
+
+namespace SolvoRio.Common.Event
+{
+    public class EventTool
+    {
+    }
+}
