@@ -88,10 +88,10 @@ namespace SolvoRio.Common.DataModel
         /// </summary>
         protected override void OnValidate(object value)
         {
-            // Requires the exact runtime type T; an instance of a subclass of T is rejected, and a
-            // null value throws before the check can run.
-            if (value.GetType() != typeof(T))
-                throw new ArgumentException("value must be of type FileTransferProperties.", "value");
+            // Accepts any value that is a T, including an instance of a subclass or of a class
+            // implementing T; any other value, null included, is rejected.
+            if (!(value is T))
+                throw new ArgumentException("value must be of type " + typeof(T).FullName + ".", "value");
         }
     }
 }
