@@ -12,18 +12,20 @@ namespace SolvoRio.Tests
     /// </summary>
     public class DispatcherTests
     {
-        private static ResultParam DispatchAdd(string key, object value)
+        private static ResultParam DispatchAdd(string key, object value, string objectID = "Location", string methodID = "Add")
         {
             ParamList paramList = new ParamList();
             paramList.addParam(key, value);
             paramList.addParam("AREA", "A");
-            return BizCommandDispatcher.dispatch(new RequestParam("Location", "Add", paramList));
+            return BizCommandDispatcher.dispatch(new RequestParam(objectID, methodID, paramList));
         }
 
-        [Fact]
-        public void AddLocationGivesReadyLocationMeta()
+        [Theory]
+        [InlineData("Location", "Add")]
+        [InlineData("location", "add")]
+        public void AddLocationGivesReadyLocationMeta(string objectID, string methodID)
         {
-            ResultParam result = DispatchAdd("LOCATION", "A-01-01");
+            ResultParam result = DispatchAdd("LOCATION", "A-01-01", objectID, methodID);
 
             Assert.False(result.IsException);
             LocationMeta meta = ParamListObject<LocationMeta>.getParam(result.ParamList, "LocationMeta");
@@ -42,13 +44,11 @@ namespace SolvoRio.Tests
             Assert.False(result.ParamList.containsKey("LocationMeta"));
         }
 
-        [Theory]
-        [InlineData("Location", "Move")]
-        [InlineData("location", "add")]
-        public void UnknownCommandThrowsWithCause(string objectID, string methodID)
+        [Fact]
+        public void UnknownCommandThrowsWithCause()
         {
             Exception ex = Assert.Throws<Exception>(
-                () => BizCommandDispatcher.dispatch(new RequestParam(objectID, methodID, new ParamList())));
+                () => BizCommandDispatcher.dispatch(new RequestParam("Location", "Move", new ParamList())));
 
             Assert.NotNull(ex.InnerException);
             Assert.Equal(ex.InnerException.Message, ex.Message);

@@ -21,8 +21,8 @@ namespace SolvoRio.Common.Command
         {
             string cmdKey = requestParam.MethodID + requestParam.ObjectID;
             ICommand cmd = null;
-            // The name comes from the MethodID and ObjectID strings as given, so their case and
-            // order must match the class name exactly.
+            // The name comes from the MethodID and ObjectID strings as given, in that order; both
+            // lookups below ignore case.
             string cmdClass = "SolvoRio.WMS.WSBizCommand." + requestParam.MethodID + requestParam.ObjectID + "Command";
 
             System.Console.WriteLine(" --- " + cmdClass);
@@ -34,10 +34,10 @@ namespace SolvoRio.Common.Command
                 //check which dll contains the class
                 if (tType == null)
                 {
-                    // Fallback lookup, which is case-sensitive; if it still finds nothing, tType
+                    // Fallback lookup, also ignoring case; if it still finds nothing, tType
                     // is null and CreateInstance throws, which the catch below reports.
                     Assembly nsAssembly = Assembly.Load("WSBizCommand");
-                    tType = nsAssembly.GetType(cmdClass);
+                    tType = nsAssembly.GetType(cmdClass, false, true);
                 }
 
 
