@@ -19,8 +19,6 @@ namespace SolvoRio.Common.Command
 
         public static ResultParam dispatch(RequestParam requestParam)
         {
-            string cmdKey = requestParam.MethodID + requestParam.ObjectID;
-            ICommand cmd = null;
             // The name comes from the MethodID and ObjectID strings as given, in that order; both
             // lookups below ignore case.
             string cmdClass = "SolvoRio.WMS.WSBizCommand." + requestParam.MethodID + requestParam.ObjectID + "Command";
@@ -43,7 +41,7 @@ namespace SolvoRio.Common.Command
 
                 // The command class needs a public parameterless constructor and must implement
                 // ICommand.
-                cmd = (ICommand)Activator.CreateInstance(tType);
+                ICommand cmd = (ICommand)Activator.CreateInstance(tType);
 
                 return cmd.Execute(requestParam);
             }
