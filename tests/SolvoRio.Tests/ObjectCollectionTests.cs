@@ -23,7 +23,7 @@ namespace SolvoRio.Tests
             Assert.Equal(0, commands.IndexOf(command));
             Assert.True(commands.Contains(command));
             commands.Remove(command);
-            Assert.Equal(0, commands.Count);
+            Assert.Empty(commands);
 
             ArgumentException ex = Assert.Throws<ArgumentException>(() => ((IList)commands).Add("Location"));
             Assert.Contains(typeof(ICommand).FullName, ex.Message);
